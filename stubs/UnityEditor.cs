@@ -17,7 +17,10 @@ namespace UnityEditor
             if (Path.GetExtension(assetPath) != ".guiskin" || !File.Exists(assetPath)) return null;
             GUISkin skin = new GUISkin { name = Path.GetFileNameWithoutExtension(assetPath) };
             foreach (string line in File.ReadAllLines(assetPath))
-                if (line.Trim().Length > 0) skin.styles[line.Trim()] = new GUIStyle { name = line.Trim() };
+            {
+                string styleName = line.Trim();
+                if (styleName.Length > 0) skin.styles[styleName] = new GUIStyle { name = styleName };
+            }
             return skin as T;
         }
     }
